@@ -1,15 +1,13 @@
 using System.Xml.Serialization;
 using N2;
 using N2.Details;
-using N2.Integrity;
 using N2.Web;
 using N2.Web.UI;
-using N2.Web.UI.WebControls;
 
 namespace Dinamico.Models
 {
     /// <summary>Base class for page content items.</summary>
-    [WithEditableTitle, SidebarContainer("Metadata", 100, HeadingText = "Metadatda"), TabContainer("Content", "Content", 1000)]
+    [WithEditableTitle, SidebarContainer("Metadata", 100, HeadingText = "Metadata"), TabContainer("Content", "Content", 1000)]
     [WithEditableName(ContainerName = "Metadata")]
     [WithEditableVisibility(ContainerName = "Metadata")]
     public abstract class PageModelBase : ContentItem
